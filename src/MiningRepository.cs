@@ -1,0 +1,3 @@
+namespace Norretor.Resio.Common
+{
+}
