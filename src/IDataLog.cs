@@ -1,5 +1,4 @@
 using System;
-using Norretor.Resio.Common;
 using System.Collections.Generic;
 using System.Data;
 

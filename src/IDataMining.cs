@@ -77,7 +77,7 @@ namespace Norretor.Resio.Common
         /// <summary>
         /// Returns whether the row was added; the values written come back in ValueList.
         /// </summary>
-        bool AddDataRow(FieldKeyedCollection AllFields, long ID, out System.Text.StringBuilder ValueList);
+        bool AddDataRow(FieldKeyedCollection AllFields, long ID, out StringBuilder ValueList);
         /// <summary>
         /// KeyFields names the fields that identify a row; the matching ID comes back through the
         /// out parameter.

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using System.Drawing.Design;
-using System.Drawing.Printing;
-using System.Drawing.Drawing2D;
 
 namespace Norretor.Resio.Common
 {

@@ -1,10 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Xml.Serialization;
-using System.IO;
-using System.ComponentModel.Design;
-using System.Drawing;
-using Microsoft.Win32;
 
 namespace Norretor.Resio.Common
 {
